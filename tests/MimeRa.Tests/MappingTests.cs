@@ -11,6 +11,38 @@ public class MappingTests
         new MapperConfiguration(cfg => cfg.AddProfile<AutoMapperConfig>()).CreateMapper();
 
     [Fact]
+    public void PulsatorTest_GoesToDtoAndBackWithItsChannels()
+    {
+        var stored = new PulsatorTest { Id = 3, PulsatorNr = "007", VisitId = 9 };
+        stored.PulsatorTestChannel.Add(new PulsatorTestChannel
+        {
+            Id = 1, ChannelNumber = 1, TimeA = 152.5, Vmax = 45.2, AnomalyCounterB = 2,
+        });
+        stored.PulsatorTestChannel.Add(new PulsatorTestChannel { Id = 2, ChannelNumber = 2 });
+
+        var dto = mapper.Map<PulsatorTestDto>(stored);
+
+        Assert.True(dto.IsPT);
+        Assert.Equal("007", dto.PulsatorNr);
+        Assert.Equal(2, dto.PulsatorTestChannelList.Count);
+        var first = dto.PulsatorTestChannelList.Single(c => c.ChannelNumber == 1);
+        Assert.Equal(152.5, first.TimeA);
+        Assert.Equal(45.2, first.Vmax);
+        Assert.Equal(2, first.AnomalyCounterB);
+        var second = dto.PulsatorTestChannelList.Single(c => c.ChannelNumber == 2);
+        Assert.Equal(0, second.TimeA);
+        Assert.Equal(0, second.Vmax);
+        Assert.Equal(0, second.AnomalyCounterB);
+
+        var back = mapper.Map<PulsatorTest>(dto);
+
+        Assert.Equal(9L, back.VisitId);
+        Assert.Equal(2, back.PulsatorTestChannel.Count);
+        Assert.Equal(152.5, back.PulsatorTestChannel.Single(c => c.ChannelNumber == 1).TimeA);
+        Assert.Equal(0, back.PulsatorTestChannel.Single(c => c.ChannelNumber == 2).TimeA);
+    }
+
+    [Fact]
     public void FallOffTest_GoesToDtoAndBack()
     {
         var stored = new FallOffTest

@@ -16,13 +16,15 @@ namespace MimeRa.AutoMapper
         /// </summary>
         public AutoMapperConfig()
         {
-            // Pulsator tests map by convention only, so matching member names and types on both
-            // sides are what keep this map complete.
-            CreateMap<PulsatorTest, PulsatorTestDto>();
+            // Pulsator tests map by convention, except the channels: the stored PulsatorTestChannel
+            // collection fills PulsatorTestChannelList, each row through the channel map below.
+            CreateMap<PulsatorTest, PulsatorTestDto>()
+                .ForMember(dest => dest.PulsatorTestChannelList, opt => opt.MapFrom(src => src.PulsatorTestChannel));
 
-            // Reverse of the map above. It is also convention-only, so a renamed member on either
-            // type stops being copied.
-            CreateMap<PulsatorTestDto, PulsatorTest>();
+            // Reverse of the map above: PulsatorTestChannelList fills PulsatorTestChannel, and the
+            // other members still map by convention, so a renamed member stops being copied.
+            CreateMap<PulsatorTestDto, PulsatorTest>()
+                .ForMember(dest => dest.PulsatorTestChannel, opt => opt.MapFrom(src => src.PulsatorTestChannelList));
 
             // Pulsator test channels map by convention in this direction; the same name rule
             // applies.
