@@ -110,7 +110,7 @@ public class MappingTests
         {
             Id = 5, Series = 2, Attachmnet = new DateTime(2026, 3, 9, 6, 15, 30),
             PreparationTime = DateTime.MinValue.AddSeconds(35),
-            MachingOnTime = DateTime.MinValue.AddMinutes(7),
+            MachingOnTime = DateTime.MinValue.AddMinutes(7), MainMilkingTime = new DateTime(2026, 3, 9, 0, 5, 30),
             IrregularVaccumFluctuationsType1 = 4, IrregularVaccumFluctuationsType2 = 1,
             CyclicVaccumFluctuationsMax = 6.5m, NPG2 = 3.25m, AvgBPhaseVaccum = 45.5m,
         };
@@ -122,6 +122,7 @@ public class MappingTests
         Assert.Equal(stored.Attachmnet, dto.StartMilking);
         Assert.Equal(TimeSpan.FromSeconds(35), dto.PreparationTime);
         Assert.Equal(TimeSpan.FromMinutes(7), dto.MachineOnTime);
+        Assert.Equal(new TimeSpan(0, 5, 30), dto.MainMilkingTime);
         Assert.Equal(4, dto.IrregularVacuumFluctuations1);
         Assert.Equal(1, dto.IrregularVacuumFluctuations2);
         Assert.Equal(6.5, dto.CyclicVaccumFluctuationsMax);

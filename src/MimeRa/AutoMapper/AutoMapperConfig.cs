@@ -11,8 +11,9 @@ namespace MimeRa.AutoMapper
         /// Registers every mapping between the stored test records and their screen DTOs.
         /// AutoMapper reads these maps when the configuration is built, so each direction has to be
         /// declared separately. Types whose member names and types already line up use plain
-        /// convention maps. The milking-time test and the report settings need explicit member
-        /// lines, because their stored and screen types differ in type or name.
+        /// convention maps. The pulsator test's channel list, the milking-time test and the report
+        /// settings need explicit member lines, because their stored and screen types differ in
+        /// type or name.
         /// </summary>
         public AutoMapperConfig()
         {

@@ -10,7 +10,7 @@ namespace MimeRa.Helpers
     {
         /// <summary>
         /// Stores a duration in a DateTime column as that many ticks after DateTime.MinValue, so
-        /// ToTimeSpan gives the same duration back.
+        /// ToTimeSpan gives the same duration back for any duration under a day.
         /// </summary>
         public static DateTime? ToDateTime(this TimeSpan value)
         {
@@ -18,11 +18,13 @@ namespace MimeRa.Helpers
         }
 
         /// <summary>
-        /// Reads a duration stored by ToDateTime; a null column reads TimeSpan.Zero.
+        /// Reads a duration from a DateTime column; as for the other durations kept in DateTime
+        /// columns, only the time of day counts, so a stored date part is ignored. A null column
+        /// reads TimeSpan.Zero.
         /// </summary>
         public static TimeSpan ToTimeSpan(this DateTime? value)
         {
-            return value.HasValue ? new TimeSpan(value.Value.Ticks) : TimeSpan.Zero;
+            return value.HasValue ? value.Value.TimeOfDay : TimeSpan.Zero;
         }
 
         public static long? ToLong(this int value)
