@@ -191,8 +191,6 @@ namespace MimeRa.AutoMapper
                 .ForMember(dest => dest.SummaryIsVisibleSummary, opt => opt.MapFrom(src => src.SummaryIsVisibleSummary.ToBool()))
                 .ForMember(dest => dest.SummaryIsVisibleAttachmentLagTime, opt => opt.MapFrom(src => src.SummaryIsVisibleAttachmentLagTime.ToBool()))
                 .ForMember(dest => dest.SummaryIsVisibleMachineOnTime, opt => opt.MapFrom(src => src.SummaryIsVisibleMachineOnTime.ToBool()))
-                .ForMember(dest => dest.IsVisibleOvermilking, opt => opt.MapFrom(src => src.IsVisibleOvermilking.ToBool()))
-                .ForMember(dest => dest.IsVisibleOvermilking2, opt => opt.MapFrom(src => src.IsVisibleOvermilking2.ToBool()))
                 .ForMember(dest => dest.SummaryIsVisibleAvgMilkFlow, opt => opt.MapFrom(src => src.SummaryIsVisibleAvgMilkFlow.ToBool()))
                 .ForMember(dest => dest.SummaryIsVisibleTeatEndVacum, opt => opt.MapFrom(src => src.SummaryIsVisibleTeatEndVacum.ToBool()))
                 .ForMember(dest => dest.SummaryIsVisibleProportionFavorableMPCVacuum, opt => opt.MapFrom(src => src.SummaryIsVisibleProportionFavorableMPCVacuum.ToBool()))
@@ -203,7 +201,6 @@ namespace MimeRa.AutoMapper
                 .ForMember(dest => dest.SummaryIsVisibleProportionMilkingsWithNPG2, opt => opt.MapFrom(src => src.SummaryIsVisibleProportionMilkingsWithNPG2.ToBool()))
                 .ForMember(dest => dest.SummaryIsVisibleDropsInMilkLine, opt => opt.MapFrom(src => src.SummaryIsVisibleDropsInMilkLine.ToBool()))
                 .ForMember(dest => dest.SummaryIsVisibleEffectiveHarvestTime, opt => opt.MapFrom(src => src.SummaryIsVisibleEffectiveHarvestTime.ToBool()))
-                .ForMember(dest => dest.SummaryIsVisibleRecomendedValues, opt => opt.MapFrom(src => src.SummaryIsVisibleRecomendedValues.ToBool()))
                 .ForMember(dest => dest.SummaryIsVisibleRecomendedValues, opt => opt.MapFrom(src => src.SummaryIsVisibleRecomendedValues.ToBool()));
 
             // Screen-to-stored map for the column-visibility settings. Each bool goes back to its
